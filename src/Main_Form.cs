@@ -1,0 +1,732 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CyUSB;
+using System.IO;
+using System.Threading;
+using sdpApi1;
+
+namespace ADF4150_Family
+{
+    public partial class Main_Form : Form
+    {     
+        /// <summary>
+        /// Decodes the six hex boxes into the device controls, derives the PFD and RFin
+        /// frequencies, then stores the values in Reg and the R boxes. A box that fails to parse is
+        /// logged and keeps its preset value, which holds only its index in the low three bits.
+        /// Every field below is shifted past those bits, so all its fields decode as zero.
+        /// </summary>
+        void FillMainControlsFromRegisters()
+        {
+            Int32 r0 = 0x0;
+            Int32 r1 = 0x1;
+            Int32 r2 = 0x2;
+            Int32 r3 = 0x3;
+            Int32 r4 = 0x4;
+            Int32 r5 = 0x5;
+
+            StatusBarLabel.Text = "";
+
+            try
+            {
+                // Hex text with bit 31 set parses to a negative Int32. The masks below still pick
+                // out the right fields, and the UInt32 casts at the end restore the original bit
+                // pattern.
+                r0 = Convert.ToInt32(R0HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R0 hex input");
+            }
+
+            try
+            {
+                r1 = Convert.ToInt32(R1HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R1 hex input");
+            }
+
+
+            try
+            {
+                r2 = Convert.ToInt32(R2HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R2 hex input");
+            }
+
+            try
+            {
+                r3 = Convert.ToInt32(R3HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R3 hex input");
+            }
+
+            try
+            {
+                r4 = Convert.ToInt32(R4HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R4 hex input");
+            }
+
+            try
+            {
+                r5 = Convert.ToInt32(R5HexBox.Text, 16);
+
+            }
+            catch
+            {
+                log("Error with R5 hex input");
+            }
+
+            int iInt, iFrac, iMod;
+
+            if (ADF4150.Checked)
+            {
+                // INT is 16 bits from bit 15 and FRAC is 12 bits from bit 3 of R0. MOD is 12 bits
+                // from bit 3 of R1.
+                iInt = (r0 >> (3 + 12)) & 0xFFFF;
+                iFrac = (r0 >> 3) & 0xFFF;
+                PrescalerBox.SelectedIndex = (r1 >> 27) & 0x1;
+                PhaseValueBox.Value = ((r1 >> (3 + 12)) & 0xFFF);
+                iMod = (r1 >> 3) & 0xFFF;
+                LowNoiseSpurModeBox.SelectedIndex = ((r2 >> (26 + 3)) & 0x3);
+                MuxoutBox.SelectedIndex = ((r2 >> (26)) & 0x7);
+                RefDoublerBox.Checked = ((r2 >> (25)) & 0x1) == 1;
+                RefD2Box.Checked = ((r2 >> (24)) & 0x1) == 1;
+                RcounterBox.Value = ((r2 >> (3 + 11)) & 0x3FF);
+                DoubleBuffBox.SelectedIndex = (r2 >> (12 + 1)) & 0x1;
+                ChargePumpCurrentBox.SelectedIndex = (r2 >> (8 + 1)) & 0xF;
+                LDFBox.SelectedIndex = (r2 >> (7 + 1)) & 0x1;
+                LDPBox.SelectedIndex = (r2 >> (6 + 1)) & 0x1;
+                PDPolarityBox.SelectedIndex = (r2 >> (5 + 1)) & 0x1;
+                PowerdownBox.SelectedIndex = (r2 >> (4 + 1)) & 0x1;
+                CP3StateBox.SelectedIndex = (r2 >> (3 + 1)) & 0x1;
+                CounterResetBox.SelectedIndex = (r2 >> (2 + 1)) & 0x1;
+                ABPBox.SelectedIndex = (r3 >> (21 + 1)) & 0x1;
+                ChargeCancellationBox.SelectedIndex = (r3 >> 21) & 0x1;
+                CSRBox.SelectedIndex = (r3 >> (17 + 1)) & 0x1;
+                CLKDivModeBox.SelectedIndex = (r3 >> 15) & 0x3;
+                ClockDividerValueBox.Value = (r3 >> 3) & 0xFFF;
+                FeedbackSelectBox.SelectedIndex = (r4 >> (22 + 1)) & 0x1;
+                OutputDividerBox.SelectedIndex = (r4 >> 20) & 0x7;
+                MTLDBox.SelectedIndex = (r4 >> (9 + 1)) & 0x1;
+                RFOutputEnableBox.SelectedIndex = (r4 >> (4 + 1)) & 0x1;
+                RFOutputPowerBox.SelectedIndex = (r4 >> (2 + 1)) & 0x3;
+                LDPinModeBox.SelectedIndex = (r5 >> 22) & 0x3;
+
+                // Ref / R, doubled if the doubler bit is set, halved if the divide-by-2 bit is
+                // set. Example: ref 100, R 4, both bits clear gives 25. A non-numeric RefFreqBox
+                // throws here, because nothing in this method catches it.
+                PFDFreq = (Convert.ToDouble(RefFreqBox.Text) / (Double)RcounterBox.Value) *
+                   (RefDoublerBox.Checked ? 2 : 1) * (RefD2Box.Checked ? 0.5 : 1);
+
+                PFDFreqBox.Text = PFDFreq.ToString();
+
+                // PFD * (INT + FRAC/MOD) / 2^divider index. Example: PFD 25, INT 160, FRAC 0,
+                // divider index 2 gives 25 * 160 / 4 = 1000. A MOD of 0 gives Infinity or NaN,
+                // because this is double division.
+                RFin = PFDFreq *
+                    (iInt + ((double)iFrac / iMod))
+                     / Math.Pow(2, OutputDividerBox.SelectedIndex);
+
+                RFInFreqBox.Text = RFin.ToString();
+
+            }
+            // The output divider is not decoded for this device, so RFin uses whichever divider
+            // index is already selected.
+            if (ADF4151.Checked)
+            {
+                iInt = (r0 >> (3 + 12)) & 0xFFFF;
+                iFrac = (r0 >> 3) & 0xFFF;
+                PhaseAdjustBox.SelectedIndex = (r1 >> 28) & 0x1;
+                PrescalerBox.SelectedIndex = (r1 >> 27) & 0x1;
+                PhaseValueBox.Value = ((r1 >> (3 + 12)) & 0xFFF);
+                iMod = (r1 >> 3) & 0xFFF;
+                LowNoiseSpurModeBox.SelectedIndex = ((r2 >> (26 + 3)) & 0x3);
+                MuxoutBox.SelectedIndex = ((r2 >> (26)) & 0x7);
+                RefDoublerBox.Checked = ((r2 >> (25)) & 0x1) == 1;
+                RefD2Box.Checked = ((r2 >> (24)) & 0x1) == 1;
+                RcounterBox.Value = ((r2 >> (3 + 11)) & 0x3FF);
+                DoubleBuffBox.SelectedIndex = (r2 >> (12 + 1)) & 0x1;
+                ChargePumpCurrentBox.SelectedIndex = (r2 >> (8 + 1)) & 0xF;
+                LDFBox.SelectedIndex = (r2 >> (7 + 1)) & 0x1;
+                LDPBox.SelectedIndex = (r2 >> (6 + 1)) & 0x1;
+                PDPolarityBox.SelectedIndex = (r2 >> (5 + 1)) & 0x1;
+                PowerdownBox.SelectedIndex = (r2 >> (4 + 1)) & 0x1;
+                CP3StateBox.SelectedIndex = (r2 >> (3 + 1)) & 0x1;
+                CounterResetBox.SelectedIndex = (r2 >> (2 + 1)) & 0x1;
+                ABPBox.SelectedIndex = (r3 >> (21 + 1)) & 0x1;
+                ChargeCancellationBox.SelectedIndex = (r3 >> 21) & 0x1;
+                CSRBox.SelectedIndex = (r3 >> (17 + 1)) & 0x1;
+                CLKDivModeBox.SelectedIndex = (r3 >> 15) & 0x3;
+                ClockDividerValueBox.Value = (r3 >> 3) & 0xFFF;
+                LDPinModeBox.SelectedIndex = (r5 >> 22) & 0x3;
+
+                PFDFreq = (Convert.ToDouble(RefFreqBox.Text) / (Double)RcounterBox.Value) *
+                   (RefDoublerBox.Checked ? 2 : 1) * (RefD2Box.Checked ? 0.5 : 1);
+
+                PFDFreqBox.Text = PFDFreq.ToString();
+
+                RFin = PFDFreq *
+                    (iInt + ((double)iFrac / iMod))
+                     / Math.Pow(2, OutputDividerBox.SelectedIndex);
+
+                RFInFreqBox.Text = RFin.ToString();
+            }
+
+            if (ADF4150HV.Checked)
+            {
+                iInt = (r0 >> (3 + 12)) & 0xFFFF;
+                iFrac = (r0 >> 3) & 0xFFF;
+                PrescalerBox.SelectedIndex = (r1 >> 27) & 0x1;
+                PhaseValueBox.Value = ((r1 >> (3 + 12)) & 0xFFF);
+                iMod = (r1 >> 3) & 0xFFF;
+                LowNoiseSpurModeBox.SelectedIndex = ((r2 >> (26 + 3)) & 0x3);
+                MuxoutBox.SelectedIndex = ((r2 >> (26)) & 0x7);
+                RefDoublerBox.Checked = ((r2 >> (25)) & 0x1) == 1;
+                RefD2Box.Checked = ((r2 >> (24)) & 0x1) == 1;
+                RcounterBox.Value = ((r2 >> (3 + 11)) & 0x3FF);
+                DoubleBuffBox.SelectedIndex = (r2 >> (12 + 1)) & 0x1;
+                ChargePumpCurrentBox.SelectedIndex = (r2 >> (8 + 1)) & 0xF;
+                LDFBox.SelectedIndex = (r2 >> (7 + 1)) & 0x1;
+                LDPBox.SelectedIndex = (r2 >> (6 + 1)) & 0x1;
+                PDPolarityBox.SelectedIndex = (r2 >> (5 + 1)) & 0x1;
+                PowerdownBox.SelectedIndex = (r2 >> (4 + 1)) & 0x1;
+                CP3StateBox.SelectedIndex = (r2 >> (3 + 1)) & 0x1;
+                CounterResetBox.SelectedIndex = (r2 >> (2 + 1)) & 0x1;
+                BoostEnBox.SelectedIndex = (r3 >> (17 + 1)) & 0x1;
+                CLKDivModeBox.SelectedIndex = (r3 >> 15) & 0x3;
+                ClockDividerValueBox.Value = (r3 >> 3) & 0xFFF;
+                FeedbackSelectBox.SelectedIndex = (r4 >> (22 + 1)) & 0x1;
+                OutputDividerBox.SelectedIndex = (r4 >> 20) & 0x7;
+                MTLDBox.SelectedIndex = (r4 >> (9 + 1)) & 0x1;
+                RFOutputEnableBox.SelectedIndex = (r4 >> (4 + 1)) & 0x1;
+                RFOutputPowerBox.SelectedIndex = (r4 >> (2 + 1)) & 0x3;
+                ChargeCancellation2Box.SelectedIndex = (r5 >> 29) & 0x1;
+                LDPinModeBox.SelectedIndex = (r5 >> 22) & 0x3;
+
+                PFDFreq = (Convert.ToDouble(RefFreqBox.Text) / (Double)RcounterBox.Value) *
+                   (RefDoublerBox.Checked ? 2 : 1) * (RefD2Box.Checked ? 0.5 : 1);
+
+                PFDFreqBox.Text = PFDFreq.ToString();
+
+                RFin = PFDFreq *
+                    (iInt + ((double)iFrac / iMod))
+                     / Math.Pow(2, OutputDividerBox.SelectedIndex);
+
+                RFInFreqBox.Text = RFin.ToString();
+            }
+            // Reg is written only after decoding, so it keeps the same values even where a hex box
+            // failed and its preset was used.
+            Reg[0] = (UInt32)r0;
+            Reg[1] = (UInt32)r1;
+            Reg[2] = (UInt32)r2;
+            Reg[3] = (UInt32)r3;
+            Reg[4] = (UInt32)r4;
+            Reg[5] = (UInt32)r5;
+
+            R0Box.Text = String.Format("{0:X}", Reg[0]);
+            R1Box.Text = String.Format("{0:X}", Reg[1]);
+            R2Box.Text = String.Format("{0:X}", Reg[2]);
+            R3Box.Text = String.Format("{0:X}", Reg[3]);
+            R4Box.Text = String.Format("{0:X}", Reg[4]);
+            R5Box.Text = String.Format("{0:X}", Reg[5]);
+        }
+
+        private void TestFillButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+        }
+
+        /// <summary>
+        /// Seeds the editable hex boxes with the last built register values, so edits start from
+        /// the current state.
+        /// </summary>
+        private void RegistersTab_Enter(object sender, EventArgs e)
+        {
+            R0HexBox.Text = R0Box.Text;
+            R1HexBox.Text = R1Box.Text;
+            R2HexBox.Text = R2Box.Text;
+            R3HexBox.Text = R3Box.Text;
+            R4HexBox.Text = R4Box.Text;
+            R5HexBox.Text = R5Box.Text;
+
+
+            if (ADF4150.Checked == false && ADF4151.Checked == false)
+            {
+                SelectADeviceWarningLabel.Visible = true;
+            }
+            else
+            {
+                SelectADeviceWarningLabel.Visible = false;
+            }
+        }
+
+        #region Sweep and Hop Behavioral Code
+
+        private void SweepStartButton_Click(object sender, EventArgs e)
+        {
+            // Sweep and hop both run on the UI thread and pump messages with DoEvents. A start
+            // click can therefore arrive nested inside the other loop. Clearing the hop flag makes
+            // that outer loop exit once this sweep returns.
+            HopStopButton.PerformClick();
+            SweepStartButton.Enabled = false;
+            SweepStopButton.Enabled = true;
+            SweepActive = true;
+
+            double fStart = 0, fStop = 0, fStep = 0;
+            int triggerDelay = 0;
+            int tR, tS, tM;
+
+            tR = 0;
+            tS = 0;
+            tM = 0;
+
+            int percent;
+
+            SweepProgress.Value = 0;
+
+            try
+            {
+                fStop = double.Parse(SweepStopBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Stop Frequency input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                SweepStopBox.Text = 4400.ToString();
+                fStart = fStop + 1;
+            }
+
+            // Stop is capped at 8000 and start is held to at least 1.
+            if (fStop > 8000)
+            {
+                fStop = 8000;
+                SweepStopBox.Text = 8000.ToString();
+            }
+
+            try
+            {
+                fStart = double.Parse(SweepStartBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Start Frequency input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                SweepStartBox.Text = 35.ToString();
+                // Putting start past stop makes the loop below run zero times, so this bad entry
+                // cancels the sweep. The reset box value only applies to the next attempt.
+                fStart = fStop + 1;
+            }
+
+            if (fStart < 1)
+            {
+                fStart = 1;
+                SweepStartBox.Text = 1.ToString();
+            }
+
+            try
+            {
+                fStep = double.Parse(SweepSpacingBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Spacing input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+                SweepSpacingBox.Text = 1.ToString();
+                // Same as above: start past stop means no sweep points are written.
+                fStart = fStop + 1;
+            }
+
+            try
+            {
+                triggerDelay = int.Parse(SweepDelayBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Delay input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                SweepDelayBox.Text = 500.ToString();
+                // Same as above: the sweep is skipped, and only the delay box is reset.
+                fStart = fStop + 1;
+            }
+
+
+            double fLast = fStart;
+
+            SweepCurrent.BackColor = Color.GreenYellow;
+            SweepStopButton.BackColor = Color.GreenYellow;
+
+            while (fStart <= fStop && SweepActive)
+            {
+                // RFInFreqBox is set first, then the registers are built and written. Each step
+                // relies on this order.
+                RFInFreqBox.Text = fStart.ToString("0.000");
+
+                BuildRegisters();
+                WriteAllButton.PerformClick();
+
+                SweepCurrent.Text = fStart.ToString("0.000");
+
+                // Repeat only wraps when fStart lands exactly on fStop. Example: 35 to 4400 in
+                // steps of 1 hits it, but a step that overshoots fStop ends the sweep. After
+                // wrapping, the next point is fLast + fStep.
+                if (SweepRepeatBox.Checked == true && fStart == fStop)
+                {
+                    fStart = fLast;
+                }
+                fStart += fStep;
+
+                percent = (int)(((fStart - fLast) / (fStop - fLast)) * 100);
+                // The last step can pass fStop, so the percentage is held at 100.
+                percent = percent > 100 ? 100 : percent;
+                SweepProgress.Value = percent;
+                SweepPercentage.Text = percent.ToString() + "%";
+
+                // Seconds left = remaining steps * (delay + 15 ms) / 1000, plus 1. Example: from
+                // 36 to 4400, step 1, delay 500: 4364 * 515 / 1000 = 2247 → 2248 s. The carries
+                // turn this into 37 and 28, shown as 00:37:28 (tM:tS:tR).
+                tR = (int)((fStop - fStart) / fStep * (triggerDelay + 15) / 1000) + 1;
+                while (tR > 59)
+                {
+                    tR = tR - 60;
+                    tS++;
+                }
+                while (tS > 59)
+                {
+                    tS = tS - 60;
+                    tM++;
+                }
+
+                // "1 day+" appears only above 24 in tM. Exactly 24 is still shown in the time
+                // format.
+                if (tM > 24)
+                {
+                    time_remaining.Text = "1 day+";
+                }
+                else
+                {
+                    time_remaining.Text = tM.ToString("00") + ":" + tS.ToString("00") + ":" + tR.ToString("00");
+                }
+                // All three are rebuilt from the total on every step, so they are cleared here.
+                tR = tS = tM = 0;
+
+
+                // DoEvents is the only point where a Stop click is handled and SweepActive
+                // cleared. During the Sleep the window does not respond for triggerDelay ms.
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(triggerDelay);
+            }
+            percent = 0;
+            fStart = 0;
+
+            // Runs on every exit, including reaching fStop, so the controls always end in the
+            // stopped state and the progress bar shows 100%.
+            SweepStopButton.PerformClick();
+        }
+
+        private void SweepStopButton_Click(object sender, EventArgs e)
+        {
+            SweepActive = false;
+
+            SweepProgress.Value = 100;
+            SweepPercentage.Text = "100%";
+            time_remaining.Text = "00:00:00";
+            SweepCurrent.BackColor = Color.FromArgb(212, 208, 200);
+            SweepStopButton.BackColor = Color.FromArgb(212, 208, 200);
+            SweepStopButton.Enabled = false;
+            SweepStartButton.Enabled = true;
+        }
+
+        private void HopStartButton_Click(object sender, EventArgs e)
+        {
+            // Same nesting rule as the sweep: this clears SweepActive so a running sweep loop
+            // exits after this hop returns.
+            SweepStopButton.PerformClick();
+            HopStartButton.Enabled = false;
+            HopStopButton.Enabled = true;
+
+            double fa = 0, fb = 0, fn = 0;
+            int triggerDelay = 0;
+
+            HopCurrent.BackColor = Color.GreenYellow;
+            HopStopButton.BackColor = Color.GreenYellow;
+
+            // Unlike the sweep, a parse failure here does not cancel the hop. fa keeps 0, and the
+            // clamp below then applies.
+            try
+            {
+                fa = double.Parse(HopFABox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Start Frequency input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                HopFABox.Text = 1000.ToString();
+            }
+
+            if (fa < 1)
+            {
+                fa = 1;
+                HopFABox.Text = 1.ToString();
+            }
+
+            try
+            {
+                fb = double.Parse(HopFBBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Stop Frequency input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                HopFBBox.Text = 2000.ToString();
+            }
+
+            if (fb > 8000)
+            {
+                fb = 8000;
+                HopFBBox.Text = 8000.ToString();
+            }
+
+            try
+            {
+                triggerDelay = int.Parse(HopDelayBox.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Delay input!\n\n" + "Enter numeric values only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                HopDelayBox.Text = 500.ToString();
+            }
+
+            // The first write goes to fa before the loop starts, so the loop's first hop goes to
+            // fb.
+            fn = fa;
+            RFInFreqBox.Text = fn.ToString("0.000");
+
+            BuildRegisters();
+            WriteAllButton.PerformClick();
+
+            HopCurrent.Text = fn.ToString("0.000");
+
+            HopActive = true;
+            while (HopActive)
+            {
+                // The exact comparison holds because fn is only ever assigned fa or fb. If fa
+                // equals fb, every write repeats the same frequency.
+                fn = (fn == fa) ? fb : fa;
+                RFInFreqBox.Text = fn.ToString("0.000");
+
+                BuildRegisters();
+                WriteAllButton.PerformClick();
+
+                HopCurrent.Text = fn.ToString("0.000");
+
+
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(triggerDelay);
+            }
+            // Reached once HopActive is cleared, either by a Stop click during DoEvents or by a
+            // sweep start.
+            HopStopButton.PerformClick();
+        }
+
+        private void HopStopButton_Click(object sender, EventArgs e)
+        {
+            HopActive = false;
+            HopCurrent.BackColor = Color.FromArgb(212, 208, 200);
+            HopStopButton.BackColor = Color.FromArgb(212, 208, 200);
+            HopStopButton.Enabled = false;
+            HopStartButton.Enabled = true;
+            HopGroupBox.BackColor = Color.FromArgb(212, 208, 200);
+        }
+
+        #endregion
+
+        #region Main app event code
+
+        /// <summary>
+        /// Calls configQuiet on sdp.ID1Connector and ignores the connector argument. The error is
+        /// swallowed only when it is an SdpApiErrEx with E_FEATURE_NOT_SUPPORTED, and either
+        /// messageShownToUser is set or the message after its first 17 characters is the quiet-mode
+        /// text. Anything else is rethrown.
+        /// </summary>
+        private void configQuiet(SdpConnector connector, uint quietParam)
+        {
+            try
+            {
+                sdp.configQuiet(sdp.ID1Connector, quietParam);
+            }
+            catch (Exception err)
+            {
+                if (( !(err is SdpApiErrEx) || (enSdpError)((SdpApiErrEx)err).number != enSdpError.E_FEATURE_NOT_SUPPORTED ) ||
+                    ( !this.messageShownToUser && !(err.Message.Substring(17) == "SDPS: Quiet mode not supported")))
+                {
+                    throw err;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same filtering as configQuiet, applied to configNormal.
+        /// </summary>
+        private void configNormal(SdpConnector connector, uint quietParam)
+        {
+            try
+            {
+                sdp.configNormal(sdp.ID1Connector, quietParam);
+            }
+            catch (Exception err)
+            {
+                if (!(err is SdpApiErrEx) || (enSdpError)((SdpApiErrEx)err).number != enSdpError.E_FEATURE_NOT_SUPPORTED ||
+                     (!this.messageShownToUser && !(err.Message.Substring(17) == "SDPS: Quiet mode not supported")))
+                {
+                    throw err;
+                }
+            }
+        }
+        private void FlashSDPLEDButton_Click(object sender, EventArgs e)
+        {
+            // The LED is flashed only when protocol is set and a session exists.
+            if (protocol && (session != null))
+            {
+                sdp.flashLed1();
+            }
+        }
+
+        /// <summary>
+        /// Appends one line per value control, depth first in Controls order. A value control's own
+        /// children are not visited. The file is appended to and never truncated, so the caller
+        /// must start from an empty file. Load relies on each value fitting on one line.
+        /// </summary>
+        private void SaveControls(Control ctrl, ref SaveFileDialog savefile)
+        {
+            foreach (Control a in ctrl.Controls)
+            {
+                if (a is TextBox || a is CheckBox || a is NumericUpDown || a is RadioButton || a is ComboBox)
+                {
+                    if (a is TextBox) { File.AppendAllText(savefile.FileName, ((TextBox)a).Text + "\r\n"); }
+                    if (a is CheckBox) { File.AppendAllText(savefile.FileName, ((CheckBox)a).Checked + "\r\n"); }
+                    if (a is NumericUpDown) { File.AppendAllText(savefile.FileName, ((NumericUpDown)a).Value + "\r\n"); }
+                    if (a is RadioButton) { File.AppendAllText(savefile.FileName, ((RadioButton)a).Checked + "\r\n"); }
+                    if (a is ComboBox) { File.AppendAllText(savefile.FileName, ((ComboBox)a).SelectedIndex + "\r\n"); }
+                }
+                else if (a.Controls.Count > 0) { SaveControls(a, ref savefile); }
+            }
+        }
+
+        /// <summary>
+        /// Must visit controls in exactly the same order as SaveControls, or values land in the
+        /// wrong controls. LoadIndex is incremented before use, so the caller sets it one below the
+        /// first value's line. Each assignment raises the control's change event, so handlers run
+        /// while only part of the state has been restored.
+        /// </summary>
+        private void LoadControls(Control ctrl, string[] contents)
+        {
+            foreach (Control a in ctrl.Controls)
+            {
+                if (a is TextBox || a is CheckBox || a is NumericUpDown || a is RadioButton || a is ComboBox)
+                {
+                    LoadIndex++;
+                    if (a is TextBox) { ((TextBox)a).Text = contents[LoadIndex]; }
+                    if (a is CheckBox) { ((CheckBox)a).Checked = Convert.ToBoolean(contents[LoadIndex]); }
+                    if (a is NumericUpDown) { ((NumericUpDown)a).Value = Convert.ToDecimal(contents[LoadIndex]); }
+                    if (a is RadioButton) { ((RadioButton)a).Checked = Convert.ToBoolean(contents[LoadIndex]); }
+                    // A saved -1 restores a combo box to no selection.
+                    if (a is ComboBox) { ((ComboBox)a).SelectedIndex = Convert.ToInt16(contents[LoadIndex]); }
+                }
+                else if (a.Controls.Count > 0) { LoadControls(a, contents); }
+            }
+        }
+
+        #endregion
+         
+        #region Button AutoClick events
+        /// <summary>
+        /// Decodes the hex boxes first, so the write that follows sends the edited values.
+        /// </summary>
+        private void WriteR0HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR0Button.PerformClick();
+        }
+
+        private void WriteR1HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR1Button.PerformClick();
+        }
+
+        private void WriteR2HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR2Button.PerformClick();
+        }
+
+        private void WriteR3HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR3Button.PerformClick();
+        }
+
+        private void WriteR4HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR4Button.PerformClick();
+        }
+
+        private void WriteR5HexButton_Click(object sender, EventArgs e)
+        {
+            FillMainControlsFromRegisters();
+            WriteR5Button.PerformClick();
+        }
+        #endregion
+
+        #region Windows Defined
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}
