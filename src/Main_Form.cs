@@ -10,6 +10,146 @@ namespace ADF4150_Family
 {
     public partial class Main_Form : Form
     {     
+        public Main_Form()
+        {
+            InitializeComponent();
+
+            // A selection in each drop-down that sets a register field, so every field has a value.
+            PrescalerBox.SelectedIndex = 1;
+            PhaseAdjustBox.SelectedIndex = 0;
+            OutputDividerBox.SelectedIndex = 0;
+            FeedbackSelectBox.SelectedIndex = 1;
+            LowNoiseSpurModeBox.SelectedIndex = 0;
+            MuxoutBox.SelectedIndex = 6;
+            DoubleBuffBox.SelectedIndex = 0;
+            ChargePumpCurrentBox.SelectedIndex = 7;
+            LDFBox.SelectedIndex = 0;
+            LDPBox.SelectedIndex = 0;
+            PDPolarityBox.SelectedIndex = 1;
+            PowerdownBox.SelectedIndex = 0;
+            CP3StateBox.SelectedIndex = 0;
+            CounterResetBox.SelectedIndex = 0;
+            ABPBox.SelectedIndex = 0;
+            ChargeCancellationBox.SelectedIndex = 0;
+            CSRBox.SelectedIndex = 0;
+            BoostEnBox.SelectedIndex = 0;
+            CLKDivModeBox.SelectedIndex = 0;
+            MTLDBox.SelectedIndex = 0;
+            RFOutputEnableBox.SelectedIndex = 1;
+            RFOutputPowerBox.SelectedIndex = 3;
+            ChargeCancellation2Box.SelectedIndex = 0;
+            LDPinModeBox.SelectedIndex = 1;
+
+            BuildRegisters();
+        }
+
+        /// <summary>
+        /// The inverse of FillMainControlsFromRegisters: each field that method decodes for the
+        /// chosen device is encoded at the same bits from the same control, with the register's
+        /// number in bits 2..0. The PLL values follow ( INT + FRAC/MOD ) x PFD = RFin, the VCO
+        /// frequency, which the output divider divides down to the RF frequency. While a box holds
+        /// text that is not a number, the words are left as they are.
+        /// </summary>
+        void BuildRegisters()
+        {
+            double fRF, fRef, fSpacing;
+
+            if (!double.TryParse(RFInFreqBox.Text, out fRF) || !double.TryParse(RefFreqBox.Text, out fRef) ||
+                !double.TryParse(InputChannelSpacingBox.Text, out fSpacing) || fRef <= 0 || fSpacing <= 0)
+            {
+                return;
+            }
+
+            PFDFreq = (fRef / (Double)RcounterBox.Value) *
+               (RefDoublerBox.Checked ? 2 : 1) * (RefD2Box.Checked ? 0.5 : 1);
+            double div = Math.Pow(2, OutputDividerBox.SelectedIndex);
+
+            // The spacing box is in kHz. Example: PFD 25 MHz and 100 kHz give MOD 250. N rounded to
+            // whole steps of 1/MOD gives INT and FRAC: RF 2500.1 MHz is N 100.004, INT 100, FRAC 1.
+            int iMod = Math.Max(1, (int)Math.Round(PFDFreq * 1000 / fSpacing));
+            long steps = (long)Math.Round(fRF * div / PFDFreq * iMod);
+            int iInt = (int)(steps / iMod);
+            int iFrac = (int)(steps % iMod);
+
+            if (EnableGCD.Checked)
+            {
+                int gcd = iMod, rest = iFrac;
+                while (rest != 0)
+                {
+                    int next = gcd % rest;
+                    gcd = rest;
+                    rest = next;
+                }
+                iFrac /= gcd;
+                iMod /= gcd;
+            }
+
+            RFin = PFDFreq * ((double)iInt * iMod + iFrac) / iMod / div;
+
+            UInt32[] r = { 0x0, 0x1, 0x2, 0x3, 0x4, 0x5 };
+
+            if (ADF4150.Checked || ADF4151.Checked || ADF4150HV.Checked)
+            {
+                r[0] |= (UInt32)(iInt & 0xFFFF) << 15 | (UInt32)(iFrac & 0xFFF) << 3;
+                r[1] |= (UInt32)PrescalerBox.SelectedIndex << 27 | (UInt32)PhaseValueBox.Value << 15 |
+                    (UInt32)(iMod & 0xFFF) << 3;
+                r[2] |= (UInt32)LowNoiseSpurModeBox.SelectedIndex << 29 | (UInt32)MuxoutBox.SelectedIndex << 26 |
+                    (UInt32)(RefDoublerBox.Checked ? 1 : 0) << 25 | (UInt32)(RefD2Box.Checked ? 1 : 0) << 24 |
+                    (UInt32)RcounterBox.Value << 14 | (UInt32)DoubleBuffBox.SelectedIndex << 13 |
+                    (UInt32)ChargePumpCurrentBox.SelectedIndex << 9 | (UInt32)LDFBox.SelectedIndex << 8 |
+                    (UInt32)LDPBox.SelectedIndex << 7 | (UInt32)PDPolarityBox.SelectedIndex << 6 |
+                    (UInt32)PowerdownBox.SelectedIndex << 5 | (UInt32)CP3StateBox.SelectedIndex << 4 |
+                    (UInt32)CounterResetBox.SelectedIndex << 3;
+                r[3] |= (UInt32)CLKDivModeBox.SelectedIndex << 15 | (UInt32)ClockDividerValueBox.Value << 3;
+                r[5] |= (UInt32)LDPinModeBox.SelectedIndex << 22;
+            }
+            if (ADF4151.Checked)
+            {
+                r[1] |= (UInt32)PhaseAdjustBox.SelectedIndex << 28;
+            }
+            if (ADF4150.Checked || ADF4151.Checked)
+            {
+                r[3] |= (UInt32)ABPBox.SelectedIndex << 22 | (UInt32)ChargeCancellationBox.SelectedIndex << 21 |
+                    (UInt32)CSRBox.SelectedIndex << 18;
+            }
+            if (ADF4150HV.Checked)
+            {
+                r[3] |= (UInt32)BoostEnBox.SelectedIndex << 18;
+                r[5] |= (UInt32)ChargeCancellation2Box.SelectedIndex << 29;
+            }
+            if (ADF4150.Checked || ADF4150HV.Checked)
+            {
+                r[4] |= (UInt32)FeedbackSelectBox.SelectedIndex << 23 | (UInt32)OutputDividerBox.SelectedIndex << 20 |
+                    (UInt32)MTLDBox.SelectedIndex << 10 | (UInt32)RFOutputEnableBox.SelectedIndex << 5 |
+                    (UInt32)RFOutputPowerBox.SelectedIndex << 3;
+            }
+            Reg = r;
+
+            R0Box.Text = String.Format("{0:X}", Reg[0]);
+            R1Box.Text = String.Format("{0:X}", Reg[1]);
+            R2Box.Text = String.Format("{0:X}", Reg[2]);
+            R3Box.Text = String.Format("{0:X}", Reg[3]);
+            R4Box.Text = String.Format("{0:X}", Reg[4]);
+            R5Box.Text = String.Format("{0:X}", Reg[5]);
+
+            INTBox.Text = iInt.ToString();
+            FRACBox.Text = iFrac.ToString();
+            MODBox.Text = iMod.ToString();
+            PFDBox.Text = PFDFreq.ToString();
+            PFDFreqBox.Text = PFDFreq.ToString();
+            DivBox.Text = div.ToString();
+            RFinBox.Text = (RFin * div).ToString();
+            NvalueLabel.Text = (iInt + (double)iFrac / iMod).ToString();
+            // The Out boxes show the frequency and spacing that the words actually give.
+            RFOutFreqBox.Text = RFin.ToString();
+            OutputChannelSpacingBox.Text = (PFDFreq * 1000 / iMod).ToString();
+            TsyncLabel.Text = "Tsync = " + ((double)ClockDividerValueBox.Value * iMod / PFDFreq).ToString() + " us";
+
+            // MOD is 12 bits wide.
+            MODWarningIcon.Visible = iMod > 4095;
+            WarningsPanel.Visible = iMod > 4095;
+        }
+
         /// <summary>
         /// Decodes the six hex boxes into the device controls, derives the PFD and RFin
         /// frequencies, then stores the values in Reg and the R boxes. A box that fails to parse is
@@ -265,7 +405,7 @@ namespace ADF4150_Family
             R5HexBox.Text = R5Box.Text;
 
 
-            if (ADF4150.Checked == false && ADF4151.Checked == false)
+            if (ADF4150.Checked == false && ADF4151.Checked == false && ADF4150HV.Checked == false)
             {
                 SelectADeviceWarningLabel.Visible = true;
             }
@@ -579,6 +719,106 @@ namespace ADF4150_Family
         #region Main app event code
 
         /// <summary>
+        /// Names the chosen device and shows the controls that FillMainControlsFromRegisters
+        /// decodes for some devices only, then rebuilds the registers. The radio that is being
+        /// unchecked raises this too, and is passed over.
+        /// </summary>
+        private void ChangePart(object sender, EventArgs e)
+        {
+            RadioButton part = (RadioButton)sender;
+
+            if (!part.Checked)
+            {
+                return;
+            }
+            PartInUseLabel2.Text = part.Text;
+
+            PhaseAdjustBox.Visible = PhaseAdjustLabel.Visible = ADF4151.Checked;
+            ABPBox.Visible = ABPLabel.Visible = ADF4150.Checked || ADF4151.Checked;
+            ChargeCancellationBox.Visible = ChargeCancellationLabel.Visible = ADF4150.Checked || ADF4151.Checked;
+            CSRBox.Visible = label34.Visible = ADF4150.Checked || ADF4151.Checked;
+            BoostEnBox.Visible = label18.Visible = ADF4150HV.Checked;
+            ChargeCancellation2Box.Visible = ChargeCancellation2Label.Visible = ADF4150HV.Checked;
+            Register4Group.Visible = ADF4150.Checked || ADF4150HV.Checked;
+            OutputDividerBox.Visible = OutputDividerLabel.Visible = ADF4150.Checked || ADF4150HV.Checked;
+            FeedbackSelectBox.Visible = FeedbackLabel.Visible = ADF4150.Checked || ADF4150HV.Checked;
+
+            BuildRegisters();
+        }
+
+        private void CallBuildRegisters(object sender, EventArgs e)
+        {
+            BuildRegisters();
+
+            if (Autowrite.Checked)
+            {
+                WriteAllButton_Click(sender, e);
+            }
+        }
+
+        private void RefFreqBox_TextChanged(object sender, EventArgs e)
+        {
+            BuildRegisters();
+        }
+
+        /// <summary>
+        /// Both spacing boxes. BuildRegisters writes the Out box with the text it already holds on
+        /// the second pass, which raises no further event.
+        /// </summary>
+        private void OutputChannelSpacingBox_TextChanged(object sender, EventArgs e)
+        {
+            BuildRegisters();
+        }
+
+        /// <summary>
+        /// Both RF frequency boxes, as for the spacing boxes.
+        /// </summary>
+        private void RFOutFreqBox_TextChanged(object sender, EventArgs e)
+        {
+            BuildRegisters();
+        }
+
+        /// <summary>
+        /// Holds the RF frequency to the range that the sweep and hop keep to.
+        /// </summary>
+        private void Limit_Check(object sender, EventArgs e)
+        {
+            TextBox box = (TextBox)sender;
+            double f;
+
+            if (!double.TryParse(box.Text, out f) || f < 1 || f > 8000)
+            {
+                MessageBox.Show("Invalid RF Frequency input!\n\n" + "Enter numeric values from 1 to 8000 only.\n\n" + "Value reset to default.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+
+                box.Text = 2500.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Moves the RF frequency by one channel spacing for each step of the arrows, then puts the
+        /// box back to 0. That reset raises this again with nothing to move.
+        /// </summary>
+        private void ChannelUpDownButton_ValueChanged(object sender, EventArgs e)
+        {
+            double fRF, fSpacing;
+
+            if (ChannelUpDownButton.Value != 0 && double.TryParse(RFInFreqBox.Text, out fRF) &&
+                double.TryParse(InputChannelSpacingBox.Text, out fSpacing))
+            {
+                RFInFreqBox.Text = (fRF + (double)ChannelUpDownButton.Value * fSpacing / 1000).ToString();
+            }
+            ChannelUpDownButton.Value = 0;
+        }
+
+        private void log(string message)
+        {
+            EventLog.AppendText("\r\n" + message);
+        }
+
+        /// <summary>
         /// Calls configQuiet on sdp.ID1Connector and ignores the connector argument. The error is
         /// swallowed only when it is an SdpApiErrEx with E_FEATURE_NOT_SUPPORTED, and either
         /// messageShownToUser is set or the message after its first 17 characters is the quiet-mode
@@ -670,6 +910,295 @@ namespace ADF4150_Family
                 }
                 else if (a.Controls.Count > 0) { LoadControls(a, contents); }
             }
+        }
+
+        #endregion
+
+        #region Connection and write events
+
+        private void USBadapterPicture_Click(object sender, EventArgs e)
+        {
+            USBselector.Checked = true;
+        }
+
+        private void SDPsPicture_Click(object sender, EventArgs e)
+        {
+            SDPSelector.Checked = true;
+        }
+
+        /// <summary>
+        /// Connects the selected board. After connecting, Write All writes all six registers.
+        /// </summary>
+        private void ConnectDeviceButton_Click(object sender, EventArgs e)
+        {
+            if (USBselector.Checked)
+            {
+                ConnectingLabel.Visible = true;
+                USBDelayBar.Visible = true;
+                USBDelayBar.Value = 0;
+                Refresh();
+
+                USBDeviceList usbDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
+                USBDevice = usbDevices[0x0456, 0x4150] as CyUSBDevice;
+
+                USBDelayBar.Value = 100;
+                ConnectingLabel.Visible = false;
+                USBDelayBar.Visible = false;
+
+                if (USBDevice != null)
+                {
+                    protocol = false;
+                    LastWritten = new UInt32?[6];
+                    DeviceConnectionStatus.Text = "USB board connected";
+                    log("USB board connected.");
+                }
+                else
+                {
+                    DeviceConnectionStatus.Text = "No device connected";
+                    log("No USB board found.");
+                }
+            }
+            else if (SDPSelector.Checked)
+            {
+                try
+                {
+                    session = new SdpSession();
+                    sdp = new Sdp(session);
+                    // The board stays quiet except while a word is written.
+                    configQuiet(sdp.ID1Connector, 0);
+                    protocol = true;
+                    LastWritten = new UInt32?[6];
+                    DeviceConnectionStatus.Text = "SDP board connected";
+                    log("SDP board connected.");
+                }
+                catch (Exception err)
+                {
+                    session = null;
+                    messageShownToUser = true;
+                    DeviceConnectionStatus.Text = "No device connected";
+                    log("SDP board not connected: " + err.Message);
+                }
+            }
+            else
+            {
+                MessageBox.Show("No connection method selected!\n\n" + "Choose the USB board or the SDP board first.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Sends one word, MSB first: over SPI once protocol is set and an SDP session exists, else
+        /// through the USB board's control endpoint. With no board connected it only logs so, since
+        /// the sweep and hop write at every step.
+        /// </summary>
+        private bool WriteToDevice(UInt32 data)
+        {
+            buffer[0] = (byte)(data >> 24);
+            buffer[1] = (byte)(data >> 16);
+            buffer[2] = (byte)(data >> 8);
+            buffer[3] = (byte)data;
+            // The USB board also takes the number of bits to clock out.
+            buffer[4] = 32;
+
+            if (protocol && session != null)
+            {
+                configNormal(sdp.ID1Connector, 0);
+                sdp.spiWrite(sdp.ID1Connector, buffer, 4);
+                configQuiet(sdp.ID1Connector, 0);
+                return true;
+            }
+            if (USBDevice != null)
+            {
+                buffer_length = 5;
+                CyControlEndPoint endPoint = USBDevice.ControlEndPt;
+                endPoint.Target = CyConst.TGT_DEVICE;
+                endPoint.ReqType = CyConst.REQ_VENDOR;
+                endPoint.Direction = CyConst.DIR_TO_DEVICE;
+                endPoint.ReqCode = 0xB0;
+                endPoint.Value = 0;
+                endPoint.Index = 0;
+
+                if (endPoint.XferData(ref buffer, ref buffer_length))
+                {
+                    return true;
+                }
+                log("The USB board did not take the write.");
+                return false;
+            }
+            log("No device connected. Nothing written.");
+            return false;
+        }
+
+        private bool WriteRegister(int n)
+        {
+            if (!WriteToDevice(Reg[n]))
+            {
+                return false;
+            }
+            LastWritten[n] = Reg[n];
+            log(String.Format("R{0} written: 0x{1:X8}", n, Reg[n]));
+            return true;
+        }
+
+        private void WriteR0Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(0);
+        }
+
+        private void WriteR1Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(1);
+        }
+
+        private void WriteR2Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(2);
+        }
+
+        private void WriteR3Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(3);
+        }
+
+        private void WriteR4Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(4);
+        }
+
+        private void WriteR5Button_Click(object sender, EventArgs e)
+        {
+            WriteRegister(5);
+        }
+
+        /// <summary>
+        /// Writes the registers that changed since they were last written, in the order R5, R4,
+        /// R3, R2, R1, R0.
+        /// </summary>
+        private void WriteAllButton_Click(object sender, EventArgs e)
+        {
+            for (int n = 5; n >= 0; n--)
+            {
+                if (LastWritten[n] != Reg[n] && !WriteRegister(n))
+                {
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the typed word exactly as it is, control bits included.
+        /// </summary>
+        private void DirectWriteButton_Click(object sender, EventArgs e)
+        {
+            UInt32 word;
+
+            try
+            {
+                word = Convert.ToUInt32(DirectWriteBox.Text, 16);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid Direct Write input!\n\n" + "Enter hex values only.\n\n" + "Nothing written.",
+                    "Invalid input",
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning);
+                return;
+            }
+
+            if (WriteToDevice(word))
+            {
+                log(String.Format("Written directly: 0x{0:X8}", word));
+            }
+        }
+
+        #endregion
+
+        #region Menu events
+
+        /// <summary>
+        /// Saves the tab pages' settings, whose values each fit on one line. The event log does not.
+        /// </summary>
+        private void SaveConfigurationStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SaveConfigurationDialog.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllText(SaveConfigurationDialog.FileName, "");
+                SaveControls(TabControl, ref SaveConfigurationDialog);
+                log("Configuration saved to " + SaveConfigurationDialog.FileName);
+            }
+        }
+
+        private void LoadConfigurationStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (LoadConfigurationDialog.ShowDialog() == DialogResult.OK)
+            {
+                LoadIndex = -1;
+                LoadControls(TabControl, File.ReadAllLines(LoadConfigurationDialog.FileName));
+                BuildRegisters();
+                log("Configuration loaded from " + LoadConfigurationDialog.FileName);
+            }
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Text + "\n\n" + "Version " + Application.ProductVersion, "About");
+        }
+
+        /// <summary>
+        /// Opens the page in the default browser. Where there is none, the failure goes to the log.
+        /// </summary>
+        private void OpenWebPage(string url)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (Exception err)
+            {
+                log("Could not open " + url + ": " + err.Message);
+            }
+        }
+
+        private void websiteStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com/pll");
+        }
+
+        private void ADIsimPLLLink_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com/adisimpll");
+        }
+
+        private void EngineerZoneLink_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://ez.analog.com/rf");
+        }
+
+        private void aDF4150ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com/ADF4150");
+        }
+
+        private void aDF4151ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com/ADF4151");
+        }
+
+        private void aDF4150HVToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com/ADF4150HV");
+        }
+
+        private void ADILogo_Click(object sender, EventArgs e)
+        {
+            OpenWebPage("https://www.analog.com");
         }
 
         #endregion
