@@ -28,8 +28,7 @@ namespace sdpApi1
 
     public enum SdpConnector
     {
-        CONNECTOR_A,
-        CONNECTOR_B
+        CONNECTOR_A
     }
 
     /// <summary>
