@@ -758,7 +758,7 @@ namespace ADF4150_Family
 
         private void RefFreqBox_TextChanged(object sender, EventArgs e)
         {
-            BuildRegisters();
+            CallBuildRegisters(sender, e);
         }
 
         /// <summary>
@@ -767,7 +767,7 @@ namespace ADF4150_Family
         /// </summary>
         private void OutputChannelSpacingBox_TextChanged(object sender, EventArgs e)
         {
-            BuildRegisters();
+            CallBuildRegisters(sender, e);
         }
 
         /// <summary>
@@ -775,7 +775,7 @@ namespace ADF4150_Family
         /// </summary>
         private void RFOutFreqBox_TextChanged(object sender, EventArgs e)
         {
-            BuildRegisters();
+            CallBuildRegisters(sender, e);
         }
 
         /// <summary>

@@ -58,6 +58,8 @@ namespace ADF4150_Family.Tests
             string[] printed = Board(() => Pick("ChargePumpCurrentBox", 3));
             Assert.Equal(new[] { Printed(Words()[2]) }, printed);
             Assert.Equal(3u, (Convert.ToUInt32(Words()[2], 16) >> 9) & 0xF);
+
+            Assert.Equal(new[] { "USB board: 0x00340018" }, Board(() => Type("RFInFreqBox", "2600.3")));
         }
 
         [Fact]
@@ -126,12 +128,16 @@ namespace ADF4150_Family.Tests
         public void UpdateMainControlsAndWriteR0SendsTheTypedWord()
         {
             ConnectUsbBoard();
-            Type("RFInFreqBox", "3000.1");
-            Show<TabPage>("RegistersTab");
-            Type("R0HexBox", "00320008");
+            // As a user does: the focus moves into the box, then onto the button.
+            TextBox r0 = Show<TextBox>("R0HexBox");
+            r0.Focus();
+            r0.Text = "00320010";
+            Button write = Get<Button>("WriteR0HexButton");
+            write.Focus();
+            Application.DoEvents();
 
-            Assert.Equal(new[] { "USB board: 0x00320008" }, Board(() => Click("WriteR0HexButton")));
-            Assert.Equal("2500.1", Get<TextBox>("RFInFreqBox").Text);
+            Assert.Equal(new[] { "USB board: 0x00320010" }, Board(() => write.PerformClick()));
+            Assert.Equal("2500.2", Get<TextBox>("RFInFreqBox").Text);
         }
     }
 }
