@@ -541,7 +541,8 @@ namespace ADF4150_Family
                 }
                 fStart += fStep;
 
-                percent = (int)(((fStart - fLast) / (fStop - fLast)) * 100);
+                // A sweep from a point to itself is done after its one step.
+                percent = fStop == fLast ? 100 : (int)(((fStart - fLast) / (fStop - fLast)) * 100);
                 // The last step can pass fStop, so the percentage is held at 100.
                 percent = percent > 100 ? 100 : percent;
                 SweepProgress.Value = percent;
@@ -650,6 +651,7 @@ namespace ADF4150_Family
                      MessageBoxIcon.Warning);
 
                 HopFBBox.Text = 2000.ToString();
+                fb = 2000;
             }
 
             if (fb > 8000)
@@ -670,6 +672,7 @@ namespace ADF4150_Family
                      MessageBoxIcon.Warning);
 
                 HopDelayBox.Text = 500.ToString();
+                triggerDelay = 500;
             }
 
             // The first write goes to fa before the loop starts, so the loop's first hop goes to

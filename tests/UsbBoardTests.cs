@@ -105,6 +105,13 @@ namespace ADF4150_Family.Tests
             Assert.Equal("1002.000", Get<TextBox>("SweepCurrent").Text);
             Assert.True(Get<Button>("SweepStartButton").Enabled);
             Assert.False(Get<Button>("SweepStopButton").Enabled);
+
+            // A sweep whose start is its stop writes that one point and ends at 100%.
+            Type("SweepStartBox", "1001");
+            Type("SweepStopBox", "1001");
+            Assert.Equal(new[] { 0x00140008u }, R0Words(Board(() => Click("SweepStartButton"))));
+            Assert.Equal("100%", Get<Label>("SweepPercentage").Text);
+            Assert.True(Get<Button>("SweepStartButton").Enabled);
         }
 
         [Fact]
@@ -122,6 +129,13 @@ namespace ADF4150_Family.Tests
             Assert.All(r0.Select((word, hop) => word == (hop % 2 == 0 ? 0x00140000u : 0x00140010u)), Assert.True);
             Assert.True(Get<Button>("HopStartButton").Enabled);
             Assert.False(Get<Button>("HopStopButton").Enabled);
+
+            // A second frequency that is not a number is reset to 2000, and the hop goes there.
+            Type("HopFBBox", "x");
+            ClickLater("HopStopButton", 600);
+            Assert.Equal(new[] { "Invalid input" }, Answer(() => r0 = R0Words(Board(() => Click("HopStartButton")))));
+            Assert.Equal("2000", Get<TextBox>("HopFBBox").Text);
+            Assert.Equal(new[] { 0x00140000u, 0x00280000u }, r0.Distinct().OrderBy(word => word));
         }
 
         [Fact]
