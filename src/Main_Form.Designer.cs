@@ -1978,7 +1978,7 @@ namespace ADF4150_Family
             this.RegistersTab.TabIndex = 2;
             this.RegistersTab.Text = "Registers";
             this.RegistersTab.UseVisualStyleBackColor = true;
-            this.RegistersTab.VisibleChanged += new System.EventHandler(this.RegistersTab_Enter);
+            this.RegistersTab.VisibleChanged += new System.EventHandler(this.RegistersTab_VisibleChanged);
             // 
             // SelectADeviceWarningLabel
             // 

@@ -395,7 +395,7 @@ namespace ADF4150_Family
         /// Seeds the editable hex boxes with the last built register values, so edits start from
         /// the current state.
         /// </summary>
-        private void RegistersTab_Enter(object sender, EventArgs e)
+        private void RegistersTab_VisibleChanged(object sender, EventArgs e)
         {
             R0HexBox.Text = R0Box.Text;
             R1HexBox.Text = R1Box.Text;
