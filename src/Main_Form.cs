@@ -429,11 +429,11 @@ namespace ADF4150_Family
 
             double fStart = 0, fStop = 0, fStep = 0;
             int triggerDelay = 0;
-            int tR, tS, tM;
+            int seconds, minutes, hours;
 
-            tR = 0;
-            tS = 0;
-            tM = 0;
+            seconds = 0;
+            minutes = 0;
+            hours = 0;
 
             int percent;
 
@@ -550,31 +550,31 @@ namespace ADF4150_Family
 
                 // Seconds left = remaining steps * (delay + 15 ms) / 1000, plus 1. Example: from
                 // 36 to 4400, step 1, delay 500: 4364 * 515 / 1000 = 2247 → 2248 s. The carries
-                // turn this into 37 and 28, shown as 00:37:28 (tM:tS:tR).
-                tR = (int)((fStop - fStart) / fStep * (triggerDelay + 15) / 1000) + 1;
-                while (tR > 59)
+                // turn this into 37 and 28, shown as 00:37:28 (hours:minutes:seconds).
+                seconds = (int)((fStop - fStart) / fStep * (triggerDelay + 15) / 1000) + 1;
+                while (seconds > 59)
                 {
-                    tR = tR - 60;
-                    tS++;
+                    seconds = seconds - 60;
+                    minutes++;
                 }
-                while (tS > 59)
+                while (minutes > 59)
                 {
-                    tS = tS - 60;
-                    tM++;
+                    minutes = minutes - 60;
+                    hours++;
                 }
 
-                // "1 day+" appears only above 24 in tM. Exactly 24 is still shown in the time
+                // "1 day+" appears only above 24 hours. Exactly 24 is still shown in the time
                 // format.
-                if (tM > 24)
+                if (hours > 24)
                 {
                     time_remaining.Text = "1 day+";
                 }
                 else
                 {
-                    time_remaining.Text = tM.ToString("00") + ":" + tS.ToString("00") + ":" + tR.ToString("00");
+                    time_remaining.Text = hours.ToString("00") + ":" + minutes.ToString("00") + ":" + seconds.ToString("00");
                 }
                 // All three are rebuilt from the total on every step, so they are cleared here.
-                tR = tS = tM = 0;
+                seconds = minutes = hours = 0;
 
 
                 // DoEvents is the only point where a Stop click is handled and SweepActive
