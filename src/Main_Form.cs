@@ -582,8 +582,6 @@ namespace ADF4150_Family
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(triggerDelay);
             }
-            percent = 0;
-            fStart = 0;
 
             // Runs on every exit, including reaching fStop, so the controls always end in the
             // stopped state and the progress bar shows 100%.
